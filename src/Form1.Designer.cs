@@ -162,6 +162,7 @@ namespace Nim
             ((System.ComponentModel.ISupportInitialize)(this.ballPb14)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ballPb13)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ballPb12)).BeginInit();
+            this.rigaPanel1.SuspendLayout();
             this.rigaPanel2.SuspendLayout();
             this.rigaPanel3.SuspendLayout();
             this.rigaPanel4.SuspendLayout();
@@ -740,7 +741,7 @@ namespace Nim
             // 
             // ballPb11
             // 
-            this.ballPb11.Location = new System.Drawing.Point(158, 77);
+            this.ballPb11.Location = new System.Drawing.Point(3, 3);
             this.ballPb11.Name = "ballPb11";
             this.ballPb11.Size = new System.Drawing.Size(36, 36);
             this.ballPb11.TabIndex = 71;
@@ -749,7 +750,7 @@ namespace Nim
             // 
             // ballPb15
             // 
-            this.ballPb15.Location = new System.Drawing.Point(326, 77);
+            this.ballPb15.Location = new System.Drawing.Point(171, 3);
             this.ballPb15.Name = "ballPb15";
             this.ballPb15.Size = new System.Drawing.Size(36, 36);
             this.ballPb15.TabIndex = 70;
@@ -758,7 +759,7 @@ namespace Nim
             // 
             // ballPb14
             // 
-            this.ballPb14.Location = new System.Drawing.Point(284, 77);
+            this.ballPb14.Location = new System.Drawing.Point(129, 3);
             this.ballPb14.Name = "ballPb14";
             this.ballPb14.Size = new System.Drawing.Size(36, 36);
             this.ballPb14.TabIndex = 69;
@@ -767,7 +768,7 @@ namespace Nim
             // 
             // ballPb13
             // 
-            this.ballPb13.Location = new System.Drawing.Point(242, 77);
+            this.ballPb13.Location = new System.Drawing.Point(87, 3);
             this.ballPb13.Name = "ballPb13";
             this.ballPb13.Size = new System.Drawing.Size(36, 36);
             this.ballPb13.TabIndex = 68;
@@ -776,7 +777,7 @@ namespace Nim
             // 
             // ballPb12
             // 
-            this.ballPb12.Location = new System.Drawing.Point(200, 77);
+            this.ballPb12.Location = new System.Drawing.Point(45, 3);
             this.ballPb12.Name = "ballPb12";
             this.ballPb12.Size = new System.Drawing.Size(36, 36);
             this.ballPb12.TabIndex = 67;
@@ -785,6 +786,11 @@ namespace Nim
             // 
             // rigaPanel1
             // 
+            this.rigaPanel1.Controls.Add(this.ballPb11);
+            this.rigaPanel1.Controls.Add(this.ballPb15);
+            this.rigaPanel1.Controls.Add(this.ballPb14);
+            this.rigaPanel1.Controls.Add(this.ballPb13);
+            this.rigaPanel1.Controls.Add(this.ballPb12);
             this.rigaPanel1.Location = new System.Drawing.Point(155, 74);
             this.rigaPanel1.Name = "rigaPanel1";
             this.rigaPanel1.Size = new System.Drawing.Size(210, 42);
@@ -928,11 +934,6 @@ namespace Nim
             this.Controls.Add(this.rowLbl3);
             this.Controls.Add(this.rowLbl2);
             this.Controls.Add(this.rowLbl1);
-            this.Controls.Add(this.ballPb11);
-            this.Controls.Add(this.ballPb15);
-            this.Controls.Add(this.ballPb14);
-            this.Controls.Add(this.ballPb13);
-            this.Controls.Add(this.ballPb12);
             this.Controls.Add(this.rigaPanel1);
             this.Controls.Add(this.silentCB);
             this.Controls.Add(this.skipIntroCB);
@@ -995,6 +996,7 @@ namespace Nim
             ((System.ComponentModel.ISupportInitialize)(this.ballPb14)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ballPb13)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ballPb12)).EndInit();
+            this.rigaPanel1.ResumeLayout(false);
             this.rigaPanel2.ResumeLayout(false);
             this.rigaPanel3.ResumeLayout(false);
             this.rigaPanel4.ResumeLayout(false);
