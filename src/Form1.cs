@@ -152,9 +152,9 @@ namespace Nim
                             case INI_LEVEL:
                                 try
                                 {
-                                   // The level is stored as text. start() parses it later with
-                                   // Int32.Parse.
-                                   levelLbl.Text=parts[1];
+                                   // The level is shown as text, and start() parses it back
+                                   // with Int32.Parse, so only a number is taken.
+                                   levelLbl.Text=Int32.Parse(parts[1]).ToString();
                                 }
                                 catch
                                 {
