@@ -11,7 +11,7 @@ namespace Nim.Tests
     /// The built Nim.exe run by Mono as a user starts it, for the jobs that end the process.
     /// Keys and clicks go to its window through xdotool; its standard output is what it said.
     /// </summary>
-    class Processo
+    class Processo : IDisposable
     {
         static readonly string cartella = AppDomain.CurrentDomain.BaseDirectory;
         public static readonly string Ini = Path.Combine(cartella, "nim.ini");
@@ -28,13 +28,16 @@ namespace Nim.Tests
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
+                RedirectStandardError = true,
                 WorkingDirectory = cartella
             };
             n.p.StartInfo.EnvironmentVariables["LANG"] = "it_IT.UTF-8";
             n.p.StartInfo.EnvironmentVariables["MONO_IOMAP"] = "all";
             n.p.OutputDataReceived += (s, e) => { lock (n.uscita) n.uscita.Append(e.Data).Append('\n'); };
+            n.p.ErrorDataReceived += (s, e) => { lock (n.uscita) n.uscita.Append(e.Data).Append('\n'); };
             n.p.Start();
             n.p.BeginOutputReadLine();
+            n.p.BeginErrorReadLine();
             n.Attendi("Voce: Scegli pila");
             n.finestra = xdotool("search --name ^Nim$").Trim();
             return n;
@@ -60,6 +63,13 @@ namespace Nim.Tests
         public void Clicca(int x, int y) { xdotool("mousemove --window " + finestra + " " + x + " " + y + " click 1"); }
 
         public bool Finito() { return p.WaitForExit(30000) && p.ExitCode == 0; }
+
+        public void Dispose()
+        {
+            if (p.HasExited) return;
+            p.Kill();
+            Console.Error.WriteLine("Nim non è uscito. Ha scritto:\n" + Detto);
+        }
 
         static string xdotool(string argomenti)
         {
