@@ -2,8 +2,8 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Runtime.InteropServices;
-using System.Text;
 using System.Threading;
+using Xunit;
 
 namespace Nim.Tests
 {
@@ -15,35 +15,37 @@ namespace Nim.Tests
     {
         static readonly string cartella = AppDomain.CurrentDomain.BaseDirectory;
         public static readonly string Ini = Path.Combine(cartella, "nim.ini");
-        readonly Process p = new Process();
-        readonly StringBuilder uscita = new StringBuilder();
+        static readonly string uscita = Path.Combine(cartella, "nim.out");
+        Process p;
         string finestra;
 
         /// <summary>Starts Nim with this nim.ini (none when null) and waits for its window and the first prompt.</summary>
         public static Processo Avvia(string impostazioni)
         {
             if (impostazioni == null) File.Delete(Ini); else File.WriteAllText(Ini, impostazioni);
-            Processo n = new Processo();
-            n.p.StartInfo = new ProcessStartInfo("mono", "\"" + Path.Combine(cartella, "Nim.exe") + "\"")
+            // what Nim writes goes to a file, read while it runs
+            ProcessStartInfo info = new ProcessStartInfo("sh", "-c 'exec mono Nim.exe > nim.out 2>&1'")
             {
                 UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true,
                 WorkingDirectory = cartella
             };
-            n.p.StartInfo.EnvironmentVariables["LANG"] = "it_IT.UTF-8";
-            n.p.StartInfo.EnvironmentVariables["MONO_IOMAP"] = "all";
-            n.p.OutputDataReceived += (s, e) => { lock (n.uscita) n.uscita.Append(e.Data).Append('\n'); };
-            n.p.ErrorDataReceived += (s, e) => { lock (n.uscita) n.uscita.Append(e.Data).Append('\n'); };
-            n.p.Start();
-            n.p.BeginOutputReadLine();
-            n.p.BeginErrorReadLine();
-            n.Attendi("Voce: Scegli pila");
-            n.finestra = xdotool("search --name ^Nim$").Trim();
+            info.EnvironmentVariables["LANG"] = "it_IT.UTF-8";
+            info.EnvironmentVariables["MONO_IOMAP"] = "all";
+            File.WriteAllText(uscita, "");
+            Processo n = new Processo { p = Process.Start(info) };
+            Assert.True(n.Attendi("Voce: Scegli pila"), n.Detto);
+            n.finestra = xdotool("search --all --pid " + n.p.Id + " --name ^Nim$").Trim();
             return n;
         }
 
-        public string Detto { get { lock (uscita) return uscita.ToString(); } }
+        public string Detto
+        {
+            get
+            {
+                using (FileStream f = new FileStream(uscita, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                    return new StreamReader(f).ReadToEnd();
+            }
+        }
 
         /// <summary>Waits until the game says the text after the first da characters of its output.</summary>
         public bool Attendi(string testo, int da = 0)
@@ -52,7 +54,6 @@ namespace Nim.Tests
             return Detto.IndexOf(testo, da) >= 0;
         }
 
-        /// <summary>Presses the keys and waits for the answer: keys pressed while input is blocked are dropped.</summary>
         public bool Premi(string tasti, string risposta)
         {
             int da = Detto.Length;
