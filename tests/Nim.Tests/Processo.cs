@@ -34,7 +34,8 @@ namespace Nim.Tests
             File.WriteAllText(uscita, "");
             Processo n = new Processo { p = Process.Start(info) };
             Assert.True(n.Attendi("Voce: Scegli pila"), n.Detto);
-            n.finestra = xdotool("search --all --pid " + n.p.Id + " --name ^Nim$").Trim();
+            // the test host's own forms, hidden, may still hold windows named Nim
+            n.finestra = xdotool("search --onlyvisible --name ^Nim$").Trim();
             return n;
         }
 
