@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Threading;
 using Xunit;
@@ -32,10 +33,11 @@ namespace Nim.Tests
             info.EnvironmentVariables["LANG"] = "it_IT.UTF-8";
             info.EnvironmentVariables["MONO_IOMAP"] = "all";
             File.WriteAllText(uscita, "");
+            // the test host's own forms may still hold windows named Nim: Nim.exe's is the new one
+            string[] prima = xdotool("search --onlyvisible --name ^Nim$").Split('\n');
             Processo n = new Processo { p = Process.Start(info) };
             Assert.True(n.Attendi("Voce: Scegli pila"), n.Detto);
-            // the test host's own forms, hidden, may still hold windows named Nim
-            n.finestra = xdotool("search --onlyvisible --name ^Nim$").Trim();
+            n.finestra = xdotool("search --onlyvisible --name ^Nim$").Split('\n').Except(prima).Single();
             return n;
         }
 
