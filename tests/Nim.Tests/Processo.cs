@@ -57,6 +57,7 @@ namespace Nim.Tests
             return Detto.IndexOf(testo, da) >= 0;
         }
 
+        /// <summary>Presses the keys and waits for the answer: keys pressed while input is blocked are dropped.</summary>
         public bool Premi(string tasti, string risposta)
         {
             int da = Detto.Length;
