@@ -97,6 +97,10 @@ namespace Nim
         int randomRate1 = 20;
         int randomRate2 = 10;
         int randomRate3 = 2;
+        // From the player's accepted move to the end of the computer's answer. A new game asked
+        // for meanwhile (messages are pumped while they play) waits until the move is over.
+        bool mossaInCorso = false;
+        bool nuovoGiocoInAttesa = false;
 
         public Form1()
         {
@@ -582,6 +586,7 @@ namespace Nim
             // the state stays at ATTENDIBIGLIE and the count is asked again.
             if (container[pilaGiocata] >= biglieSottratte && biglieSottratte > 0 && numBiglie >= 1) //biglie ok
             {
+                mossaInCorso = true;
                 int newVal = container[pilaGiocata] - biglieSottratte;
                 if (newVal == 0) pileRimaste--;
                 numBiglie -= biglieSottratte;
@@ -685,6 +690,7 @@ namespace Nim
         /*****************************************ok **********************************/
         void GiocaPC()
         {
+            mossaInCorso = true;
             chiGioca = Player.PC;
             semaforoPb.Image = Nim.Properties.Resources.semafororosso;
             Application.DoEvents();
@@ -749,6 +755,13 @@ namespace Nim
                     }
                     grafica_mostraPile();
                 }
+            }
+            mossaInCorso = false;
+            if (nuovoGiocoInAttesa)
+            {
+                nuovoGiocoInAttesa = false;
+                state = State.START;
+                input = Input.GO;
             }
         }//gioco pc
 
@@ -1293,6 +1306,7 @@ namespace Nim
         /****************************************************INPUT EVENTS *************************** */
         private void newGame()
         {
+            if (mossaInCorso) { nuovoGiocoInAttesa = true; return; }
             state = State.START;
             input = Input.GO;
             mainLoop();

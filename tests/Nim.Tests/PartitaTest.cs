@@ -186,10 +186,20 @@ namespace Nim.Tests
         [Fact]
         public void ControlNEIlMenuNuovoGiocoRipartono()
         {
-            Gioco g = Gioco.Avvia();
+            // Control+N mentre il PC muove e mentre si applica la mossa del giocatore
+            int volte = 0;
+            Gioco g = Gioco.Avvia(allaRiga: (riga, f) =>
+            {
+                if ((riga == "Voce: Tocca al PC" && volte++ == 0) || riga == "Voce: Sottratte 3 biglie alla pila 2")
+                    f.BeginInvoke((MethodInvoker)(() => f.Premi(Keys.Control | Keys.N)));
+            });
             try
             {
+                // la nuova partita parte a mossa finita, e il PC non muove fuori turno
+                Assert.Contains("Voce: Pile occupate 3\nVoce: Nuovo gioco", g.Detto);
+                Assert.Equal(new[] { 3, 4, 5, 0, 0, 0, 0 }, g.Pile);
                 g.Gioca(2, 3);
+                Assert.Equal(new[] { 1, 4, 5, 0, 0, 0, 0 }, g.Pile);
                 Assert.Contains("Voce: Nuovo gioco", g.Dice(() => g.Premi(Keys.Control | Keys.N)));
                 Assert.Equal(new[] { 3, 4, 5, 0, 0, 0, 0 }, g.Pile);
                 Assert.Contains("Voce: Nuovo gioco", g.Dice(() => g.ScegliMenu("Azioni", "Nuovo gioco")));
