@@ -234,7 +234,8 @@ namespace Nim
                 silentCB.Checked = true;
                 silentCB.Enabled = false;
             }
-            if (voiceName == "")
+            // The catch above has already warned and locked silent mode.
+            if (voiceName == "" && silentCB.Enabled)
             {
                 playSound("italianSynthNeeded", 6800);
                 silentCB.Checked = true;
