@@ -467,7 +467,7 @@ namespace Nim
         }//Conclusione
 
         #endregion FSM
-        /*********************************************************De bin a dec ok ************/
+        /*********************************************************De bin a dec ************/
         void DecToBin(int val, ref string s)
         {
             // The value goes to text and back in base 10, so only the last conversion, to base 2,
@@ -483,7 +483,6 @@ namespace Nim
         }
 
 
-        /******************************Ok *************************/
         int CercaPosizione(char[] binario)
         {
             int size = binario.Length;
@@ -514,7 +513,6 @@ namespace Nim
         }//cerca Pila
 
 
-        /************************************ok ***********************************/
         void ImpostaLivello()
         {
             int val = 0;
@@ -580,7 +578,7 @@ namespace Nim
                 }
             }
         }
-        /*************************************************Gioca Biglie ok ***********/
+        /*************************************************Gioca Biglie ***********/
         void GiocaBiglieGio()
         {
             // The move must take at least one marble and no more than the pile holds. Otherwise
@@ -607,7 +605,6 @@ namespace Nim
             }
         }
 
-        /************************ok ***************************************/
         void SvuotaUnicaPila()
         {
             // Only called with a single occupied pile, so emptying it takes the last marble and
@@ -625,7 +622,6 @@ namespace Nim
             }
         }
         //decrementa unica pila
-        /***********************************ok ****************************************/
         void DecrementaUnaPila()
         {
             for (int i = dimMax - 1; i >= 0; i--)
@@ -642,7 +638,6 @@ namespace Nim
             }
         }
 
-        /************************************ok *******************************************/
         void DecrementaSecondaPila()
         {
             int pos = 0;
@@ -668,7 +663,6 @@ namespace Nim
             }
             stampaRiepilogo();
         }
-        /******************************************ok ************************************/
         int CercaPosValore()
         {
             int temp = 0;
@@ -688,7 +682,6 @@ namespace Nim
             return pos;
         }
 
-        /*****************************************ok **********************************/
         void GiocaPC()
         {
             mossaInCorso = true;
@@ -767,7 +760,6 @@ namespace Nim
         }//gioco pc
 
 
-        /***************************************************ok************* */
         void ZeroXor()
         {
             int pila = -1;
@@ -825,7 +817,6 @@ namespace Nim
         }
 
 
-        /*******************************ok *********************************************/
         void GestioneDefault(int scelta)
         {
             allowUserInput(false);
@@ -907,7 +898,6 @@ namespace Nim
             resetSelezionePila(pilaG - 1);
         } //scelta avversario 
 
-        /*********************************************ok **************************************/
         void stampaRiepilogo()
         {
             grafica_mostraPile();
@@ -916,7 +906,6 @@ namespace Nim
             loadAndPlayClip("Pile occupate " + pileRimaste.ToString());
         }
 
-        /*************************************************ok ***********/
         int CercaPilaMaggiore(int val)
         {
             int ret = -1;
@@ -956,7 +945,6 @@ namespace Nim
             if (val != 0) Console.WriteLine("Valore corrispondente " + val.ToString() );
         }//getbin
 
-        /********************************ok**********************/
         int CercaPilaUgualeValore(int valore)
         {
             int pos = -1;
@@ -967,7 +955,6 @@ namespace Nim
             }
             return pos;
         }
-        /**********************************ok ***********************/
         void NoZeroXor(string binarioXor)
         {
             int val = 0;
@@ -1122,13 +1109,11 @@ namespace Nim
             return (altro + 1);
         }//step 2
 
-        /********************************ok ************************/
         void CaricaContainer2()
         {
             for (int i = 0; i < dimMax; i++)
                 container2[i] = container[i];
         }
-        /***********************************ok********/
         bool CheckAllZero(int pila, int valore)
         {
             // Works on the copy in container2, so testing a move never changes the real piles. It
@@ -1145,14 +1130,12 @@ namespace Nim
             if (binario == "0") ret = true;
             return ret;
         }
-        /************************************ok******** */
         int ResultXor2Pile()
         {
             int i, k;
             for (i = k = 0; i < dimMax; i++) k ^= container2[i];
             return k;
         }
-        /************************************ok ***********/
         bool CheckNoAllZero(int pila, int valore)
         {
             int result = 0;
@@ -1167,7 +1150,6 @@ namespace Nim
             if (result >= SIZEBIN) { ret = true; }
             return ret;
         }
-        /*************************************ok ***********/
         int VerificaNoAllZero(int valore, ref int pila)
         {
             // Tries amounts from 9 down to 1 on every pile. It returns the first amount whose move
@@ -1198,7 +1180,6 @@ namespace Nim
             return val;
         }//noallzero
 
-        /*****************************ok ********************/
         void Suggerimento()
         {
             allowUserInput(false);
