@@ -478,7 +478,6 @@ namespace Nim
 
        int BinToDec(string bin)
         {
-               int ris = Convert.ToInt32(bin, 2);
                return Convert.ToInt32(bin, 2);
         }
 
@@ -1095,7 +1094,6 @@ namespace Nim
                 resto = numBiglie - altro;
                 // pileRimaste must be above zero here. GiocaPC only reaches this when marbles
                 // remain.
-                int a = resto % pileRimaste;
                 if (diritto==Player.PC && (resto % pileRimaste) == 0 ||
                     diritto == Player.GIO && (resto % pileRimaste) != 0)
                 {
@@ -1506,8 +1504,7 @@ namespace Nim
             else
             {
                 string msg = this.Text + " di Marco Bianchi e Paolo Verdi. versione ";
-                System.Version v;
-                v=v = System.Reflection.Assembly.GetEntryAssembly().GetName().Version;
+                System.Version v = System.Reflection.Assembly.GetEntryAssembly().GetName().Version;
                 msg += v.Major.ToString() + "punto";
                 msg+= v.Minor.ToString();
                 loadAndPlayClip(msg);
@@ -1516,7 +1513,7 @@ namespace Nim
         private void visualVersion()
         {
             versionForm f = new versionForm();
-            DialogResult r = f.ShowDialog();
+            f.ShowDialog();
         }
 
         private void myHelp()
@@ -1553,7 +1550,7 @@ namespace Nim
         private void visualHelp()
         {
             messageForm f = new messageForm(1);
-            DialogResult r = f.ShowDialog();
+            f.ShowDialog();
         }
         
         private void showError()
