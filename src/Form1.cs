@@ -470,10 +470,9 @@ namespace Nim
         /*********************************************************De bin a dec ************/
         void DecToBin(int val, ref string s)
         {
-            // The value goes to text and back in base 10, so only the last conversion, to base 2,
-            // changes anything. For example 5 becomes "101" and 0 becomes "0". The string has no
-            // leading zeros, so its length depends on the value.
-            s = Convert.ToString(Convert.ToInt32(val.ToString(), SIZEBIN), 2);
+            // For example 5 becomes "101" and 0 becomes "0". The string has no leading zeros, so
+            // its length depends on the value.
+            s = Convert.ToString(val, 2);
         }
 
        int BinToDec(string bin)
