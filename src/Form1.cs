@@ -1457,22 +1457,17 @@ namespace Nim
             }
             else
             {
+                int kd = (int)keyData;
+                // Numeric keypad digits are mapped onto the top-row digit codes. Then the code of
+                // D0 is subtracted, so both "1" keys give 1. Zero is never passed on.
+                if (kd >= (int)Keys.NumPad1 && kd <= (int)Keys.NumPad9) kd -= Keys.NumPad0 - Keys.D0;
+                if (kd >= (int)Keys.D1 && kd <= (int)Keys.D9)
                 {
-                    int kd = (int)keyData;
-                    // Numeric keypad digits (97 to 105) are mapped onto the top-row digit codes
-                    // (49 to 57). Then 48 is subtracted, so both "1" keys give 1. Zero is never
-                    // passed on.
-                    if (kd >= 97 && kd <= 105) kd -= 48;
-                    if (kd >= 49 && kd <= 57)
-                    {
-                        kd -= 48;
-                        GestioneDefault(kd);
-                    }
-                  
-                    return true;
+                    kd -= (int)Keys.D0;
+                    GestioneDefault(kd);
                 }
-    }                             
-   
+                return true;
+            }
         }
         private void nuovoGiocoToolStripMenuItem_Click(object sender, EventArgs e)
         {
