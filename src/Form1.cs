@@ -521,7 +521,7 @@ namespace Nim
                 // The piles hold STARTLIV1, STARTLIV1+1, and so on. For level 1 that is 3+4+5 =
                 // 3·3 + (2·3)/2 = 12.
                 numBiglie = PILELIV1 * STARTLIV1 + ((PILELIV1 - 1) * PILELIV1) / 2;//12
-                dimMax = 3;
+                dimMax = PILELIV1;
                 pileRimaste = PILELIV1;
                 container = new int[PILELIV1];
                 container2 = new int[PILELIV1];
@@ -530,7 +530,7 @@ namespace Nim
             {
                 val = STARTLIV2;
                 numBiglie = PILELIV2 * STARTLIV2 + ((PILELIV2 - 1) * PILELIV2) / 2;//35
-                dimMax = 5;
+                dimMax = PILELIV2;
                 pileRimaste = PILELIV2;
                 container = new int[PILELIV2];
                 container2 = new int[PILELIV2];
@@ -539,7 +539,7 @@ namespace Nim
             {
                 val = STARTLIV3;
                 numBiglie = PILELIV3 * STARTLIV3 + ((PILELIV3 - 1) * PILELIV3) / 2; //42
-                dimMax = 7;
+                dimMax = PILELIV3;
                 pileRimaste = PILELIV3;
                 container = new int[PILELIV3];
                 container2 = new int[PILELIV3];
