@@ -639,21 +639,21 @@ namespace Nim
         void DecrementaSecondaPila()
         {
             int pos = 0;
-            int temp2 = 0;
-            int temp3 = 0;
+            int biglieAltraPila = 0;
+            int biglieInPila = 0;
             int decrement = 0;
             // Only reached with exactly two occupied piles. For example, piles 2 and 5 with 7
             // marbles: 7-2=5 is not ≤2, but 7-5=2 is ≤5, so pos points at the 5. Then 5-2=3
             // marbles are taken, which leaves 2 and 2.
             pos = CercaPosValore();//trovo la posiz
-            temp3 = container[pos];
-            temp2 = numBiglie - temp3;
-            decrement = temp3 - temp2;
+            biglieInPila = container[pos];
+            biglieAltraPila = numBiglie - biglieInPila;
+            decrement = biglieInPila - biglieAltraPila;
             // When the two piles are already equal, taking nothing is illegal, so one marble is
             // removed.
             if (decrement == 0) decrement = 1;
             container[pos] = container[pos] - decrement;
-            stampaValori(decrement, pos + 1); //aggiorna anche partita1 e dimensione finestra
+            stampaValori(decrement, pos + 1);
             numBiglie = numBiglie - decrement;
             if (container[pos] == 0)
             {
@@ -1104,7 +1104,7 @@ namespace Nim
             // The loop decrements altro once more after the last test, so altro + 1 is the amount
             // that was last tried. pila stays -1 when no pile qualified.
             return (altro + 1);
-        }//step 2
+        }//VerificaValore
 
         void CaricaContainer2()
         {
